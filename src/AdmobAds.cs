@@ -35,14 +35,19 @@ public class AdmobAds : MonoBehaviour
     //インタースティシャルが閉じた時
     private void HandleInterstitialClosed(object sender, EventArgs args)
     {
-        // Reuses the request built in RequestInterstitial so another ad is ready.
-        interstitial.LoadAd(requestInterstitial);//再度ロードしておく
+        // A shown ad can't load again, so a new one is made and loaded.
+        RequestInterstitial();//再度ロードしておく
     }
 
     //インタースティシャル広告をロード
     public void RequestInterstitial()
     {
         string unitId = InterstitialID;
+        // The previous ad is released before a new one is made.
+        if (this.interstitial != null)
+        {
+            this.interstitial.Destroy();
+        }
         // AdMobインタースティシャルのインスタンス作成
         this.interstitial = new InterstitialAd(unitId);
 

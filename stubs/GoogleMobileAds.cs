@@ -14,7 +14,7 @@ namespace GoogleMobileAds.Api
     public class InterstitialAd
     {
         readonly string unitId;
-        bool loaded;
+        bool loaded, used;
 
         public event EventHandler<EventArgs> OnAdClosed;
 
@@ -22,7 +22,8 @@ namespace GoogleMobileAds.Api
 
         public void LoadAd(AdRequest request)
         {
-            loaded = !string.IsNullOrEmpty(unitId);
+            // A shown or destroyed ad can't load again.
+            loaded = !used && !string.IsNullOrEmpty(unitId);
             Console.WriteLine("Interstitial '" + unitId + (loaded ? "' loaded" : "' failed to load"));
         }
 
@@ -32,7 +33,15 @@ namespace GoogleMobileAds.Api
         {
             Console.WriteLine("Interstitial '" + unitId + "' shown");
             loaded = false;
+            used = true;
             OnAdClosed?.Invoke(this, EventArgs.Empty);
+        }
+
+        public void Destroy()
+        {
+            loaded = false;
+            used = true;
+            Console.WriteLine("Interstitial '" + unitId + "' destroyed");
         }
     }
 }

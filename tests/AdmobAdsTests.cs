@@ -30,14 +30,14 @@ public class AdmobAdsTests
     [Fact]
     public void AdIsShownWhenLoadedAndLoadsAgainWhenClosed()
     {
-        string loaded = "Interstitial 'unit-A' loaded", shown = "Interstitial 'unit-A' shown";
-        Assert.Equal(new[] { loaded, shown, loaded, loaded, shown, loaded }, Run("unit-A"));
+        string loaded = "Interstitial 'unit-A' loaded", shown = "Interstitial 'unit-A' shown", gone = "Interstitial 'unit-A' destroyed";
+        Assert.Equal(new[] { loaded, shown, gone, loaded, gone, loaded, shown, gone, loaded }, Run("unit-A"));
     }
 
     [Fact]
     public void EmptyIdShowsNoAd()
     {
         string failed = "Interstitial '' failed to load";
-        Assert.Equal(new[] { failed, failed }, Run());
+        Assert.Equal(new[] { failed, "Interstitial '' destroyed", failed }, Run());
     }
 }
