@@ -42,14 +42,13 @@ public class AdmobAds : MonoBehaviour
     //インタースティシャル広告をロード
     public void RequestInterstitial()
     {
-        string unitId = InterstitialID;
         // The previous ad is released before a new one is made.
         if (this.interstitial != null)
         {
             this.interstitial.Destroy();
         }
         // AdMobインタースティシャルのインスタンス作成
-        this.interstitial = new InterstitialAd(unitId);
+        this.interstitial = new InterstitialAd(InterstitialID);
 
         // 広告イベントのハンドラを登録
         this.interstitial.OnAdClosed += HandleInterstitialClosed;
